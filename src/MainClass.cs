@@ -12,6 +12,7 @@ class MainClass
         // the loop is quit.
         Application.Init ();
         MyWindow win = new MyWindow ();
+        win.DeleteEvent += delegate { Application.Quit (); };
         Application.Run ();
         
 }

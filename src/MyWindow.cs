@@ -33,4 +33,20 @@ public partial class MyWindow : Gtk.Window
 	{
 		uyariwin.Destroy();
 	}
+	private void okuma(Object o, EventArgs args)
+	{
+		if (System.IO.File.Exists(textbox1.Text))
+			textbox2.Text = System.IO.File.ReadAllText(textbox1.Text);
+		else
+		{
+			uyariwin = new Window("Uyarı");
+			Box kutu = new Box(Orientation.Vertical, 5);
+			Button tamam = new Button("Tamam");
+			tamam.Clicked += new EventHandler(don);
+			kutu.Add(new Label("Dosya bulunamadı"));
+			kutu.Add(tamam);
+			uyariwin.Add(kutu);
+			uyariwin.ShowAll();
+		}
+	}
 }
